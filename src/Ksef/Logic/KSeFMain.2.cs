@@ -1,0 +1,96 @@
+using Ksef.Logic;
+using Ksef.Logic.ApiItems;
+using System;
+using System.Collections.Generic;
+using System.Threading;
+
+namespace KSeF.Logic
+{
+    public class KSeFMain
+    {
+        public KsefApi Api { get; private set; }
+        public List<InvoiceHeaderList> Invoices { get; private set; }
+        private readonly string token = string.Empty;
+        private readonly string nip = string.Empty;
+        private readonly KsefUrlType ksefUrlType;
+
+        public KSeFMain(string token, string nip, KsefUrlType ksefUrlType)
+        {
+            this.token = token;
+            this.nip = nip;
+            this.ksefUrlType = ksefUrlType;
+            Api = new KsefApi(ksefUrlType);
+        }
+
+        public void Init()
+        {
+            var rssn = Api.OnlineSession(nip);
+
+            if (!rssn.IsSuccess)
+                throw new Exception(KsefHelper.ExtToString(rssn.Error));
+
+            // The token is encrypted with the timestamp from the OnlineSession response, so that
+            // call must come first.
+            var ektw = KsefHelper.CreateEncryptedToken(token, rssn.Result.Timestamp, ksefUrlType);
+
+            var r1 = KsefHelper.CreateInitSessionTokenRequest(rssn.Result.Challenge, nip, ektw);
+
+            var is2 = Api.InitToken(r1);
+
+            if (!is2.IsSuccess)
+                throw new Exception(KsefHelper.ExtToString(is2.Error));
+
+            // Set on the shared Api instance, which KsefDownloader also reaches through Api.
+            Api.SessionToken = is2.Result.SessionToken.Token;
+
+            Thread.Sleep(1000);
+        }
+
+        public void PobierzFaktury(DateTime dataOd, DateTime dataDo, TypFakturyKsef tf)
+        {
+            if (dataDo < dataOd)
+                throw new Exception("Data końcowa musi być większa od daty początkowej");
+
+            if (dataOd > DateTime.Now)
+                throw new Exception("Data początkowa musi być mniejsza od bieżącej daty");
+
+            // The range must span at least six hours: from 08:00, an end of 14:00 passes and 13:59
+            // throws.
+            if(dataOd.AddHours(6) > dataDo)
+                throw new Exception("Różnica między datami musi być większa niż 6 godzin");
+
+            // Replaced on every call, so earlier results are discarded. Invoices stays null until
+            // this first runs.
+            Invoices = new List<InvoiceHeaderList>();
+
+            Thread.Sleep(100);
+            GetOneResposne(dataOd, dataDo, tf);
+        }
+
+        void GetOneResposne(DateTime dt1, DateTime dt2, TypFakturyKsef tf)
+        {
+            string typ;
+
+            switch (tf)
+            {
+                case TypFakturyKsef.Sprzedaz:
+                    typ = "subject1";
+                    break;
+                case TypFakturyKsef.Zakup:
+                    typ = "subject2";
+                    break;
+                default:
+                    throw new Exception($"Brak typu {tf}");
+            }
+
+            // Only one request is made, for up to 100 headers from offset 0, so headers past that
+            // are not fetched.
+            var res = Api.QueryInvoices(100, 0, dt1, dt2, typ);
+
+            if (!res.IsSuccess)
+                throw new Exception(KsefHelper.ExtToString(res.Error));
+
+            Invoices.AddRange(res.Result.InvoiceHeaderList);
+        }
+    }
+}

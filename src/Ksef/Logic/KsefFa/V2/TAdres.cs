@@ -1,0 +1,64 @@
+using System;
+
+using System.CodeDom.Compiler;
+
+using System.ComponentModel;
+
+using System.Diagnostics;
+
+using System.Xml.Serialization;
+
+
+
+namespace Ksef.Logic.KsefFa.V2
+{
+
+    [GeneratedCodeAttribute("System.Xml", "4.8.9037.0")]
+
+    [SerializableAttribute()]
+
+    [DebuggerStepThroughAttribute()]
+
+    [DesignerCategoryAttribute("code")]
+
+    [XmlTypeAttribute(Namespace = "http://crd.gov.pl/wzor/2023/06/29/12648/")]
+
+    public class TAdres
+
+    {
+
+        public TKodKraju KodKraju { get; set; }
+
+
+
+        [XmlElementAttribute(DataType = "token")]
+
+        public string AdresL1 { get; set; }
+
+
+
+
+
+        [XmlElementAttribute(DataType = "token")]
+
+        public string AdresL2 { get; set; }
+
+
+
+
+
+        [XmlElementAttribute(DataType = "token")]
+
+        public string GLN { get; set; }
+
+
+
+        public TAdres()
+
+        {
+
+        }
+
+    }
+
+}
