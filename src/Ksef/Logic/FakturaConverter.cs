@@ -16,7 +16,7 @@ namespace Ksef.Logic
         /// </summary>
         public static Faktura GetFaktura(this string response)
         {
-            var fa = ToolsKsef.XmlToFakturaKsefV1(response);
+            var fa = ToolsKsef.XmlToFakturaKsef<FakturaKsef>(response);
             var f = new Faktura()
             {
                 NumerFaktury = fa.Fa.P_2,
@@ -317,7 +317,7 @@ namespace Ksef.Logic
         /// <summary>
         /// Returns the rate as a fraction, e.g. Vat23 gives 0.23; ZW, NP, Vat0 and Brak give 0.
         /// </summary>
-        public static decimal StawkaVat2Decimal(this StawkaVat s)
+        public static decimal StawkaVat2Decimal(StawkaVat s)
         {
             switch (s)
             {

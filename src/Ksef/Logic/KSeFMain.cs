@@ -1,5 +1,5 @@
-using Common.Functions.CustomEncoding;
 using Ksef.Logic.ApiItems;
+using KSeF.Logic;
 using System;
 using System.Collections.Generic;
 using System.Threading;

@@ -1,4 +1,5 @@
 using Ksef.Logic.ApiItems;
+using KSeF.Logic;
 using Newtonsoft.Json;
 using RestSharp;
 using System;

@@ -1,5 +1,6 @@
 using KSeF.Logic.FakturaItems;
 using Ksef.Logic;
+using Ksef.Logic.FakturaItems;
 using System;
 
 namespace KSeF.Logic

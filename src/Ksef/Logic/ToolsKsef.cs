@@ -7,6 +7,8 @@ using System.Xml.Serialization;
 
 using Ksef.Logic.FakturaItems;
 
+using KSeF.Logic.FakturaItems;
+
 using Ksef.Logic.Interfaces;
 
 using Ksef.Logic.KsefFa.V1;
@@ -135,6 +137,10 @@ namespace Ksef.Logic
                 case StawkaVat.Vat5:
 
                     return 0.05m;
+
+                case StawkaVat.Vat3:
+
+                    return 0.03m;
 
                 case StawkaVat.Vat0:
 

@@ -56,6 +56,14 @@ namespace KSeF.Logic.FakturaItems
             set { kwotaNettoJednostkowa = value; }
         }
 
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        private decimal kwotaBruttoJednostkowa = 0;
+        public decimal KwotaBruttoJednostkowa
+        {
+            get { return kwotaBruttoJednostkowa; }
+            set { kwotaBruttoJednostkowa = value; }
+        }
+
         public string JednostkaMiary { get; set; } = string.Empty;
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

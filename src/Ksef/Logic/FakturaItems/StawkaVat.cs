@@ -10,6 +10,8 @@ namespace KSeF.Logic.FakturaItems
     {
         [Description("0,00 %")]
         Vat0 = 0,
+        [Description("3,00 %")]
+        Vat3 = 3,
         [Description("5,00 %")]
         Vat5 = 5,
         [Description("7,00 %")]

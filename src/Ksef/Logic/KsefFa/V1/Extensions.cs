@@ -2,6 +2,7 @@
     {
         using System.Xml.Serialization;
         using Ksef.Logic.FakturaItems;
+        using KSeF.Logic.Items;
 
         public static class Extensions
         {
@@ -102,7 +103,7 @@
             }
             /// <summary>
             /// Every account is walked, so fields from later accounts overwrite earlier ones. The
-            /// result is a single record built from the last NrRB or NrRBZagr seen, and Swift is
+            /// result is a single record built from the last NrRBPL or NrRBZagr seen, and Swift is
             /// the last SWIFT code seen. An empty array returns a new, unfilled record.
             /// </summary>
             public static RachunekBankowy GetRacunekBankowe(TRachunekBankowy[]  rachunki)
@@ -117,7 +118,7 @@
                     // which element Items[i] came from, so both must stay the same length.
                     for (var i = 0; i < rachunek.Items.Length; i++)
                     {
-                        if (rachunek.ItemsElementName[i] == ItemsChoiceType4.NrRB)
+                        if (rachunek.ItemsElementName[i] == ItemsChoiceType4.NrRBPL)
                         {
                             r.Polski = true;
                             r.NumerPelny = rachunek.Items[i];

@@ -2,6 +2,10 @@ using Ksef.Logic.FakturaItems;
 
 using Ksef.Logic.Interfaces;
 
+using KSeF.Logic;
+
+using KSeF.Logic.FakturaItems;
+
 using System;
 
 
@@ -204,7 +208,7 @@ namespace Ksef.Logic.KsefFa.V2
 
                     {
 
-                        case ItemsChoiceType8.TerminPlatnosci:
+                        case ItemsChoiceType8.DataZaplaty:
 
                             faktura.DataZaplaty = (DateTime)invoice.Fa.Platnosc.Items[i];
 
