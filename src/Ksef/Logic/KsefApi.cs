@@ -33,6 +33,8 @@ namespace Ksef.Logic
                     break;
             }
 
+            ApiUrl = Environment.GetEnvironmentVariable("KSEF_API_URL") ?? ApiUrl;
+
             client = new RestClient(ApiUrl);
         }
 
