@@ -158,9 +158,9 @@ namespace Ksef.Logic.Tests
             Assert.Equal(new DateTime(2024, 1, 29), fa2.TerminPlatnosci);
             Assert.Equal(("61109010140000071219812874", "WBKPPLPP"), (fa2.RachunekBankowy.NumerPelny, fa2.RachunekBankowy.Swift));
 
-            var cash = Convert(Samples.GrossCorrection);
-            Assert.False(cash.Zaplacono);
-            Assert.Equal(FormaPlatnosci.Gotowka, cash.FormaPlatnosci);
+            var partlyPaid = Convert(Samples.GrossCorrection);
+            Assert.False(partlyPaid.Zaplacono);
+            Assert.Equal(FormaPlatnosci.Czek, partlyPaid.FormaPlatnosci);
 
             var fa1 = Convert(Samples.Fa1, SchemaVersion.V1);
             Assert.True(fa1.Zaplacono);
@@ -190,8 +190,9 @@ namespace Ksef.Logic.Tests
             Assert.Equal(("PL", true, "ul. Prosta 1", "00-001 Warszawa"), (fa2.Sprzedawca.KodKraju, fa2.Sprzedawca.AdresPolski, fa2.Sprzedawca.Linia1, fa2.Sprzedawca.Linia2));
             Assert.Equal(("Beta S.A.", "2222222222", "PL", "ul. Długa 5/2"), (fa2.Nabywca.Nazwa, fa2.Nabywca.NIP, fa2.Nabywca.KodKraju, fa2.Nabywca.Linia1));
 
-            var foreignSeller = Convert(Samples.GrossCorrection).Sprzedawca;
-            Assert.Equal(("DE", false, "Hauptstraße 10"), (foreignSeller.KodKraju, foreignSeller.AdresPolski, foreignSeller.Linia1));
+            var purchase = Convert(Samples.GrossCorrection);
+            Assert.Equal(("DE", false, "Hauptstraße 10"), (purchase.Sprzedawca.KodKraju, purchase.Sprzedawca.AdresPolski, purchase.Sprzedawca.Linia1));
+            Assert.Equal(("1111111111", string.Empty, false), (purchase.Nabywca.NIP, purchase.Nabywca.KodKraju, purchase.Nabywca.AdresPolski));
 
             var fa1 = Convert(Samples.Fa1, SchemaVersion.V1);
             Assert.Equal(("Alfa Sp. z o.o.", "1111111111", "221234567"), (fa1.Sprzedawca.Nazwa, fa1.Sprzedawca.NIP, fa1.Sprzedawca.Telefon));

@@ -19,17 +19,14 @@ namespace Ksef.Logic.ApiItems
         public DateTime InvoicingDateTo { get; set; }
     }
 
-    public class InvoiceQueryInitRequestRoot
+    public class InvoiceQueryInitRequestRoot : InvoiceQueryRequestRoot
     {
-        public InvoiceQueryInitRequest QueryCriteria { get; set; }
     }
 
-    public class InvoiceQueryInitRequest
+    /// <summary>
+    /// The same criteria, for a bulk query.
+    /// </summary>
+    public class InvoiceQueryInitRequest : InvoiceQueryRequest
     {
-        public string SubjectType { get; set; }
-
-        public DateTime InvoicingDateFrom { get; set; }
-
-        public DateTime InvoicingDateTo { get; set; }
     }
 }

@@ -94,7 +94,7 @@ namespace Ksef.Logic.KsefFa.V2
 
             // The address is optional in the document, so the country and lines stay unset when it
             // is absent.
-            if (invoice.Podmiot2.Adres != null)
+            if (invoice.Podmiot2.Adres?.AdresL1 != null)
 
             {
 
