@@ -5,6 +5,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using Xunit;
 using V2 = Ksef.Logic.KsefFa.V2;
 
@@ -146,6 +147,25 @@ namespace Ksef.Logic.Tests
             Assert.Equal(2, advance.PozycjeWgVAT.Count);
             Assert.Equal((StawkaVat.Vat23, 1000.00m, 230.00m, 1230.00m), (advance.PozycjeWgVAT[0].StawkaVat, advance.PozycjeWgVAT[0].Netto, advance.PozycjeWgVAT[0].Vat, advance.PozycjeWgVAT[0].Brutto));
             Assert.Equal((StawkaVat.Vat8, 100.00m, 8.00m, 108.00m), (advance.PozycjeWgVAT[1].StawkaVat, advance.PozycjeWgVAT[1].Netto, advance.PozycjeWgVAT[1].Vat, advance.PozycjeWgVAT[1].Brutto));
+
+            var totalsOnly = ToolsKsef.GetFaktura(Without(Samples.GrossCorrection, "FaWiersz"), "x", SchemaVersion.V2);
+            Assert.Equal((0, 177.00m, false), (totalsOnly.Pozycje.Count, totalsOnly.PozycjeWgVAT.Sum(p => p.Brutto), totalsOnly.LiczOdBrutto));
+            var fa1TotalsOnly = ToolsKsef.GetFaktura(Without(Samples.Fa1, "FaWiersze"), "x", SchemaVersion.V1);
+            Assert.Equal((0, 477.00m), (fa1TotalsOnly.Pozycje.Count, fa1TotalsOnly.PozycjeWgVAT.Sum(p => p.Brutto)));
+        }
+
+        /// <summary>
+        /// The sample's XML without any of the named elements.
+        /// </summary>
+        private static string Without(string ksefNumber, params string[] elements)
+        {
+            var xml = Samples.Xml(ksefNumber);
+            foreach (var element in elements)
+            {
+                xml = Regex.Replace(xml, $"<{element}>.*?</{element}>", string.Empty, RegexOptions.Singleline);
+            }
+
+            return xml;
         }
 
         [Fact]
@@ -168,6 +188,13 @@ namespace Ksef.Logic.Tests
             Assert.Equal(FormaPlatnosci.Karta, fa1.FormaPlatnosci);
             Assert.Equal(new DateTime(2023, 6, 17), fa1.TerminPlatnosci);
             Assert.Equal(("27114020040000300201355387", "BREXPLPW", true), (fa1.RachunekBankowy.NumerPelny, fa1.RachunekBankowy.Swift, fa1.RachunekBankowy.Polski));
+
+            var unpaid = ToolsKsef.GetFaktura(Without(Samples.VatSale, "Zaplacono", "DataZaplaty"), "x", SchemaVersion.V2);
+            Assert.Equal((false, FormaPlatnosci.Przelew, new DateTime(2024, 1, 29), "61109010140000071219812874"), (unpaid.Zaplacono, unpaid.FormaPlatnosci, unpaid.TerminPlatnosci, unpaid.RachunekBankowy.NumerPelny));
+            var fa1Unpaid = ToolsKsef.GetFaktura(Without(Samples.Fa1, "Zaplacono", "DataZaplaty"), "x", SchemaVersion.V1);
+            Assert.Equal((false, FormaPlatnosci.Karta, new DateTime(2023, 6, 17), "27114020040000300201355387"), (fa1Unpaid.Zaplacono, fa1Unpaid.FormaPlatnosci, fa1Unpaid.TerminPlatnosci, fa1Unpaid.RachunekBankowy.NumerPelny));
+            var fa1NoFormNorDueDate = ToolsKsef.GetFaktura(Without(Samples.Fa1, "FormaPlatnosci", "TerminyPlatnosci"), "x", SchemaVersion.V1);
+            Assert.Equal((true, "27114020040000300201355387"), (fa1NoFormNorDueDate.Zaplacono, fa1NoFormNorDueDate.RachunekBankowy.NumerPelny));
         }
 
         [Fact]

@@ -54,6 +54,9 @@ namespace Ksef.Logic.Tests
             main.PobierzFaktury(new DateTime(2024, 1, 16), new DateTime(2024, 3, 5), TypFakturyKsef.Sprzedaz);
             Assert.Equal(new[] { Samples.Advance }, main.Invoices.Select(i => i.KsefReferenceNumber));
 
+            main.PobierzFaktury(new DateTime(2022, 1, 1), new DateTime(2022, 12, 31), TypFakturyKsef.Sprzedaz);
+            Assert.Equal(101, main.Invoices.Select(i => i.KsefReferenceNumber).Distinct().Count());
+
             Assert.Equal("Data końcowa musi być większa od daty początkowej",
                 Assert.Throws<Exception>(() => main.PobierzFaktury(To, From, TypFakturyKsef.Sprzedaz)).Message);
             Assert.Equal("Data początkowa musi być mniejsza od bieżącej daty",
@@ -108,6 +111,8 @@ namespace Ksef.Logic.Tests
 
             main.PobierzFaktury(From, new DateTime(2023, 12, 31), TypFakturyKsef.Sprzedaz);
             Assert.Equal(new[] { Samples.Fa1 }, main.Invoices.Select(i => i.KsefReferenceNumber));
+            main.PobierzFaktury(new DateTime(2022, 1, 1), new DateTime(2022, 12, 31), TypFakturyKsef.Sprzedaz);
+            Assert.Equal(101, main.Invoices.Select(i => i.KsefReferenceNumber).Distinct().Count());
 
             var downloader = new KSeF.Logic.KsefDownloader(main);
             var faktura = downloader.PobierzFakture(Samples.Fa1);

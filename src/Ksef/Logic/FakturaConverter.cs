@@ -11,8 +11,8 @@ namespace Ksef.Logic
     public static class FakturaConverter
     {
         /// <summary>
-        /// Parses the XML and maps it; a missing Podmiot1, Podmiot2, their address, Adnotacje or
-        /// FaWiersze throws NullReferenceException.
+        /// Parses the XML and maps it; a missing Podmiot1, Podmiot2, their address or Adnotacje
+        /// throws NullReferenceException.
         /// </summary>
         public static Faktura GetFaktura(this string response)
         {
@@ -71,12 +71,12 @@ namespace Ksef.Logic
                     f.RodzajFaktury = RodzajFaktury.VAT;
                     break;
             }
-            if (fa.Fa.Platnosc?.ItemsElementName != null)
+            if (fa.Fa.Platnosc != null)
             {
 
                 // ItemsElementName and Items are parallel arrays, so index i names the element
                 // held at Items[i].
-                for (int i = 0; i < fa.Fa.Platnosc.ItemsElementName.Length; i++)
+                for (int i = 0; i < (fa.Fa.Platnosc.ItemsElementName?.Length ?? 0); i++)
                 {
 
                     switch (fa.Fa.Platnosc.ItemsElementName[i])
@@ -90,8 +90,7 @@ namespace Ksef.Logic
                             break;
                     }
                 }
-                // Items1 is not null-checked, so a payment block without it throws here.
-                foreach (var platnosc in fa.Fa.Platnosc.Items1)
+                foreach (var platnosc in fa.Fa.Platnosc.Items1 ?? new object[0])
                 {
                     if (platnosc.GetType() == typeof(TFormaPlatnosci))
                     {
@@ -115,8 +114,8 @@ namespace Ksef.Logic
                         }
                     }
                 }
-                // Takes the earliest due date; TerminyPlatnosci is not null-checked.
-                if(fa.Fa.Platnosc.TerminyPlatnosci.Length > 0)
+                // Takes the earliest due date, when there is one.
+                if(fa.Fa.Platnosc.TerminyPlatnosci?.Length > 0)
                     f.TerminPlatnosci = fa.Fa.Platnosc.TerminyPlatnosci.OrderBy(x => x.TerminPlatnosci).FirstOrDefault().TerminPlatnosci;
                 f.RachunekBankowy = GetRacunekBankowe(fa.Fa.Platnosc.RachunekBankowy);
                 f.RachunekBankowyNabywcy=GetRacunekBankowe(fa.Fa.Platnosc.RachunekBankowyFaktora);
@@ -146,7 +145,7 @@ namespace Ksef.Logic
             if (fa.Fa.P_13_6 > 0)
                 f.PozycjeWgVAT.Add(new PozycjaFvat() { Netto = fa.Fa.P_13_6, Vat = 0, StawkaVat = StawkaVat.Vat0, AutoCalcBrutto = true });
 
-            foreach (var fw in fa.Fa.FaWiersze.FaWiersz)
+            foreach (var fw in fa.Fa.FaWiersze?.FaWiersz ?? new FakturaFAFaWierszeFaWiersz[0])
             {
                 var p = new PozycjaFvat()
                 {

@@ -67,7 +67,7 @@ namespace KSeF.Logic
             GetOneResposne(dataOd, dataDo, tf);
         }
 
-        void GetOneResposne(DateTime dt1, DateTime dt2, TypFakturyKsef tf)
+        void GetOneResposne(DateTime dt1, DateTime dt2, TypFakturyKsef tf, int pageOffset = 0)
         {
             string typ;
 
@@ -83,14 +83,15 @@ namespace KSeF.Logic
                     throw new Exception($"Brak typu {tf}");
             }
 
-            // Only one request is made, for up to 100 headers from offset 0, so headers past that
-            // are not fetched.
-            var res = Api.QueryInvoices(100, 0, dt1, dt2, typ);
+            // Requests one page of at most 100 headers; a full page is followed by the next one.
+            var res = Api.QueryInvoices(100, pageOffset, dt1, dt2, typ);
 
             if (!res.IsSuccess)
                 throw new Exception(KsefHelper.ExtToString(res.Error));
 
             Invoices.AddRange(res.Result.InvoiceHeaderList);
+            if (res.Result.InvoiceHeaderList.Count == 100)
+                GetOneResposne(dt1, dt2, tf, pageOffset + 1);
         }
     }
 }

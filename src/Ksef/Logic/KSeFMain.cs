@@ -86,7 +86,7 @@ namespace Ksef.Logic
             GetOneResposne(dataOd, dataDo, tf);
         }
 
-        private void GetOneResposne(DateTime dt1, DateTime dt2, TypFakturyKsef tf)
+        private void GetOneResposne(DateTime dt1, DateTime dt2, TypFakturyKsef tf, int pageOffset = 0)
         {
             string typ;
             switch (tf)
@@ -103,8 +103,8 @@ namespace Ksef.Logic
                     throw new Exception($"Brak typu {tf}");
             }
 
-            // Requests a single page: offset 0 with at most 100 headers.
-            var result = Api.QueryInvoices(100, 0, dt1, dt2, typ);
+            // Requests one page of at most 100 headers; a full page is followed by the next one.
+            var result = Api.QueryInvoices(100, pageOffset, dt1, dt2, typ);
 
             if (!result.IsSuccess)
             {
@@ -112,6 +112,10 @@ namespace Ksef.Logic
             }
 
             Invoices.AddRange(result.Result.InvoiceHeaderList);
+            if (result.Result.InvoiceHeaderList.Count == 100)
+            {
+                GetOneResposne(dt1, dt2, tf, pageOffset + 1);
+            }
         }
     }
 }

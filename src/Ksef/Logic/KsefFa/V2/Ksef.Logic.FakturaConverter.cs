@@ -190,13 +190,13 @@ namespace Ksef.Logic.KsefFa.V2
 
 
 
-            // Payment data is read only when the choice-name array exists. Items and
+            // Payment data is read whenever there is a payment block. Items and
             // ItemsElementName are parallel arrays matched by index.
-            if (invoice.Fa.Platnosc?.ItemsElementName != null)
+            if (invoice.Fa.Platnosc != null)
 
             {
 
-                for (int i = 0; i < invoice.Fa.Platnosc.ItemsElementName.Length; i++)
+                for (int i = 0; i < (invoice.Fa.Platnosc.ItemsElementName?.Length ?? 0); i++)
 
                 {
 
@@ -543,8 +543,8 @@ namespace Ksef.Logic.KsefFa.V2
 
 
             // Gross mode is decided from the first row alone and then applied to every row. Net
-            // mode is used when that row's P_9B is zero or less.
-            f.LiczOdBrutto = invoice.Fa.FaWiersz[0].P_9B > 0;
+            // mode is used when that row's P_9B is zero or less, or when there are no rows.
+            f.LiczOdBrutto = invoice.Fa.FaWiersz.FirstOrDefault()?.P_9B > 0;
 
 
 
