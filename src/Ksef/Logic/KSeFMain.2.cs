@@ -24,24 +24,24 @@ namespace KSeF.Logic
 
         public void Init()
         {
-            var rssn = Api.OnlineSession(nip);
+            var response = Api.OnlineSession(nip);
 
-            if (!rssn.IsSuccess)
-                throw new Exception(KsefHelper.ExtToString(rssn.Error));
+            if (!response.IsSuccess)
+                throw new Exception(KsefHelper.ExtToString(response.Error));
 
             // The token is encrypted with the timestamp from the OnlineSession response, so that
             // call must come first.
-            var ektw = KsefHelper.CreateEncryptedToken(token, rssn.Result.Timestamp, ksefUrlType);
+            var encryptedToken = KsefHelper.CreateEncryptedToken(token, response.Result.Timestamp, ksefUrlType);
 
-            var r1 = KsefHelper.CreateInitSessionTokenRequest(rssn.Result.Challenge, nip, ektw);
+            var stream = KsefHelper.CreateInitSessionTokenRequest(response.Result.Challenge, nip, encryptedToken);
 
-            var is2 = Api.InitToken(r1);
+            var tokenResponse = Api.InitToken(stream);
 
-            if (!is2.IsSuccess)
-                throw new Exception(KsefHelper.ExtToString(is2.Error));
+            if (!tokenResponse.IsSuccess)
+                throw new Exception(KsefHelper.ExtToString(tokenResponse.Error));
 
             // Set on the shared Api instance, which KsefDownloader also reaches through Api.
-            Api.SessionToken = is2.Result.SessionToken.Token;
+            Api.SessionToken = tokenResponse.Result.SessionToken.Token;
 
             Thread.Sleep(1000);
         }
@@ -64,10 +64,10 @@ namespace KSeF.Logic
             Invoices = new List<InvoiceHeaderList>();
 
             Thread.Sleep(100);
-            GetOneResposne(dataOd, dataDo, tf);
+            GetOneResponse(dataOd, dataDo, tf);
         }
 
-        void GetOneResposne(DateTime dt1, DateTime dt2, TypFakturyKsef tf, int pageOffset = 0)
+        void GetOneResponse(DateTime dataOd, DateTime dataDo, TypFakturyKsef tf, int pageOffset = 0)
         {
             string typ;
 
@@ -84,14 +84,14 @@ namespace KSeF.Logic
             }
 
             // Requests one page of at most 100 headers; a full page is followed by the next one.
-            var res = Api.QueryInvoices(100, pageOffset, dt1, dt2, typ);
+            var result = Api.QueryInvoices(100, pageOffset, dataOd, dataDo, typ);
 
-            if (!res.IsSuccess)
-                throw new Exception(KsefHelper.ExtToString(res.Error));
+            if (!result.IsSuccess)
+                throw new Exception(KsefHelper.ExtToString(result.Error));
 
-            Invoices.AddRange(res.Result.InvoiceHeaderList);
-            if (res.Result.InvoiceHeaderList.Count == 100)
-                GetOneResposne(dt1, dt2, tf, pageOffset + 1);
+            Invoices.AddRange(result.Result.InvoiceHeaderList);
+            if (result.Result.InvoiceHeaderList.Count == 100)
+                GetOneResponse(dataOd, dataDo, tf, pageOffset + 1);
         }
     }
 }

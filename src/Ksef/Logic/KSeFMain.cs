@@ -38,14 +38,14 @@ namespace Ksef.Logic
 
             var stream = KsefHelper.CreateInitSessionTokenRequest(response.Result.Challenge, nip, encryptedToken);
 
-            var tokenResposne = Api.InitToken(stream);
-            if (!tokenResposne.IsSuccess)
+            var tokenResponse = Api.InitToken(stream);
+            if (!tokenResponse.IsSuccess)
             {
-                throw new Exception(KsefHelper.ExtToString(tokenResposne.Error));
+                throw new Exception(KsefHelper.ExtToString(tokenResponse.Error));
             }
 
             // Returns the token without storing it. Init or CreateAndInitSession stores it.
-            return tokenResposne.Result.SessionToken.Token;
+            return tokenResponse.Result.SessionToken.Token;
         }
 
         public void Init(string apiToken)
@@ -83,10 +83,10 @@ namespace Ksef.Logic
 
             Thread.Sleep(100);
 
-            GetOneResposne(dataOd, dataDo, tf);
+            GetOneResponse(dataOd, dataDo, tf);
         }
 
-        private void GetOneResposne(DateTime dt1, DateTime dt2, TypFakturyKsef tf, int pageOffset = 0)
+        private void GetOneResponse(DateTime dataOd, DateTime dataDo, TypFakturyKsef tf, int pageOffset = 0)
         {
             string typ;
             switch (tf)
@@ -104,7 +104,7 @@ namespace Ksef.Logic
             }
 
             // Requests one page of at most 100 headers; a full page is followed by the next one.
-            var result = Api.QueryInvoices(100, pageOffset, dt1, dt2, typ);
+            var result = Api.QueryInvoices(100, pageOffset, dataOd, dataDo, typ);
 
             if (!result.IsSuccess)
             {
@@ -114,7 +114,7 @@ namespace Ksef.Logic
             Invoices.AddRange(result.Result.InvoiceHeaderList);
             if (result.Result.InvoiceHeaderList.Count == 100)
             {
-                GetOneResposne(dt1, dt2, tf, pageOffset + 1);
+                GetOneResponse(dataOd, dataDo, tf, pageOffset + 1);
             }
         }
     }

@@ -212,7 +212,7 @@ namespace Ksef.Logic
                     break;
 
                 case HttpStatusCode.BadRequest:
-                    result.Error = GetErrorResposne(response);
+                    result.Error = GetErrorResponse(response);
                     result.IsSuccess = false;
                     break;
 
@@ -236,7 +236,7 @@ namespace Ksef.Logic
             }
             else if (response.StatusCode == HttpStatusCode.BadRequest)
             {
-                result.Error = GetErrorResposne(response);
+                result.Error = GetErrorResponse(response);
                 result.IsSuccess = false;
             }
             else
@@ -261,7 +261,7 @@ namespace Ksef.Logic
         /// Expects the 400 body to be JSON matching ResponseException. Text that is not JSON makes
         /// deserialization throw.
         /// </summary>
-        private static ResponseException GetErrorResposne(RestResponse response)
+        private static ResponseException GetErrorResponse(RestResponse response)
         {
             return JsonConvert.DeserializeObject<ResponseException>(response.Content);
         }

@@ -17,15 +17,15 @@ namespace KSeF.Logic
 
         public Faktura PobierzFakture(string ksefReferenceNumber)
         {
-            var r = kSeFMain.Api.GetInvoice(ksefReferenceNumber);
-            if (!r.IsSuccess)
-                throw new Exception(KsefHelper.ExtToString(r.Error));
+            var response = kSeFMain.Api.GetInvoice(ksefReferenceNumber);
+            if (!response.IsSuccess)
+                throw new Exception(KsefHelper.ExtToString(response.Error));
             else
             {
                 // Stored before conversion, so the raw XML stays available even when GetFaktura
                 // throws while converting it.
-                FakturaKsefXml = r.Result;
-                return FakturaConverter.GetFaktura(r.Result);
+                FakturaKsefXml = response.Result;
+                return FakturaConverter.GetFaktura(response.Result);
             }
         }
     }

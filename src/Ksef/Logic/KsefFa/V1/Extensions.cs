@@ -12,26 +12,26 @@
                 // neither branch and leaves k unchanged. A null item throws.
                 if (item.GetType() == typeof(TAdresPolski))
                 {
-                    var i = (TAdresPolski)item;
-                    k.Gmina = i.Gmina;
-                    k.KodPocztowy = i.KodPocztowy;
-                    k.Miejscowosc = i.Miejscowosc;
-                    k.NrDomu = i.NrDomu;
-                    k.NrLokalu = i.NrLokalu;
-                    k.Poczta = i.Poczta;
-                    k.Powiat = i.Powiat;
-                    k.Ulica = i.Ulica;
+                    var adr = (TAdresPolski)item;
+                    k.Gmina = adr.Gmina;
+                    k.KodPocztowy = adr.KodPocztowy;
+                    k.Miejscowosc = adr.Miejscowosc;
+                    k.NrDomu = adr.NrDomu;
+                    k.NrLokalu = adr.NrLokalu;
+                    k.Poczta = adr.Poczta;
+                    k.Powiat = adr.Powiat;
+                    k.Ulica = adr.Ulica;
                 }
                 else if (item.GetType() == typeof(TAdresZagraniczny))
                 {
                     // The foreign address has no Gmina, Poczta or Powiat, so those fields on k
                     // keep their earlier values.
-                    var i = (TAdresZagraniczny)item;
-                    k.Miejscowosc = i.Miejscowosc;
-                    k.NrDomu = i.NrDomu;
-                    k.NrLokalu = i.NrLokalu;
-                    k.Ulica = i.Ulica;
-                    k.KodPocztowy = i.KodPocztowy;
+                    var adr = (TAdresZagraniczny)item;
+                    k.Miejscowosc = adr.Miejscowosc;
+                    k.NrDomu = adr.NrDomu;
+                    k.NrLokalu = adr.NrLokalu;
+                    k.Ulica = adr.Ulica;
+                    k.KodPocztowy = adr.KodPocztowy;
                 }
             }
             public static void GetPodmiot2Dane(this Kontrahent k, FakturaKsef invoice)

@@ -399,11 +399,11 @@ namespace Ksef.Logic.KsefFa.V2
 
 
 
-            var grups = f.Pozycje.GroupBy(a => a.StawkaVat);
+            var groups = f.Pozycje.GroupBy(a => a.StawkaVat);
 
 
 
-            foreach (var group in grups)
+            foreach (var group in groups)
 
             {
 
