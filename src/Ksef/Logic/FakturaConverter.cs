@@ -28,10 +28,7 @@ namespace Ksef.Logic
             // period is skipped.
             if (fa.Fa.Item != null)
             {
-                if (fa.Fa.Item.GetType() == typeof(FakturaFAOkresFa))
-                {
-                }
-                else
+                if (fa.Fa.Item.GetType() != typeof(FakturaFAOkresFa))
                     f.DataDostawy = (DateTime)fa.Fa.Item;
             }
             f.Nabywca = new Kontrahent() { Email = fa.Podmiot2.Email, Telefon = fa.Podmiot2.Telefon?.Length > 0 ? fa.Podmiot2.Telefon[0] : string.Empty };

@@ -74,10 +74,10 @@ namespace KSeF.Logic
             switch (tf)
             {
                 case TypFakturyKsef.Sprzedaz:
-                    typ = "subject1";
+                    typ = TypFakturyApi.SPRZEDAZ;
                     break;
                 case TypFakturyKsef.Zakup:
-                    typ = "subject2";
+                    typ = TypFakturyApi.ZAKUP;
                     break;
                 default:
                     throw new Exception($"Brak typu {tf}");

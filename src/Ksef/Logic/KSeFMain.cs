@@ -92,11 +92,11 @@ namespace Ksef.Logic
             switch (tf)
             {
                 case TypFakturyKsef.Sprzedaz:
-                    typ = "subject1";
+                    typ = TypFakturyApi.SPRZEDAZ;
                     break;
 
                 case TypFakturyKsef.Zakup:
-                    typ = "subject2";
+                    typ = TypFakturyApi.ZAKUP;
                     break;
 
                 default:

@@ -53,7 +53,7 @@ namespace Ksef.Logic
                 throw new ArgumentException("Brak parametru ApiUrl");
             }
 
-            var uri = $"/online/Session/AuthorisationChallenge";
+            var uri = "/online/Session/AuthorisationChallenge";
             var criteria = new ContextIdentifierRoot()
             {
                 ContextIdentifier = new ContextIdentifier()

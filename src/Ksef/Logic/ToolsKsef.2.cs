@@ -17,7 +17,6 @@ namespace KSeF.Logic
             var serializer = new XmlSerializer(typeof(T));
             T result;
 
-            result = null;
             if (string.IsNullOrEmpty(sourceXML))
                 return (T)Activator.CreateInstance(typeof(T));
 

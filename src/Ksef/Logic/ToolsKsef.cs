@@ -67,11 +67,7 @@ namespace Ksef.Logic
 
             {
 
-                var exception = new System.Exception("Brak serializacji dokumentu XML");
-
-
-
-                throw exception;
+                throw new Exception("Brak serializacji dokumentu XML");
 
             }
 
@@ -81,7 +77,7 @@ namespace Ksef.Logic
 
 
 
-        public static T StreamToFaktura<T>(this System.IO.Stream stream)
+        public static T StreamToFaktura<T>(this Stream stream)
 
                     where T : class
 
@@ -193,7 +189,7 @@ namespace Ksef.Logic
 
             {
 
-                throw new System.Exception(string.Format("Brak schemy dla wersji {0}", v));
+                throw new Exception(string.Format("Brak schemy dla wersji {0}", v));
 
             }
 

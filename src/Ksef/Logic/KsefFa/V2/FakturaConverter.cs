@@ -60,11 +60,7 @@ namespace Ksef.Logic.KsefFa.V2
 
                 {
 
-                    FakturaFAOkresFa fakturaFAOkresFa = (FakturaFAOkresFa)invoice.Fa.Item;
-
-
-
-                    faktura.DataSprzedazy = fakturaFAOkresFa.P_6_Do;
+                    faktura.DataSprzedazy = ((FakturaFAOkresFa)invoice.Fa.Item).P_6_Do;
 
                 }
 
@@ -200,11 +196,7 @@ namespace Ksef.Logic.KsefFa.V2
 
                 {
 
-                    var item = invoice.Fa.Platnosc.ItemsElementName[i];
-
-
-
-                    switch (item)
+                    switch (invoice.Fa.Platnosc.ItemsElementName[i])
 
                     {
 
@@ -282,11 +274,7 @@ namespace Ksef.Logic.KsefFa.V2
 
                 {
 
-                    var data = invoice.Fa.Platnosc.TerminPlatnosci.OrderBy(x => x.Termin).FirstOrDefault();
-
-
-
-                    faktura.TerminPlatnosci = data.Termin;
+                    faktura.TerminPlatnosci = invoice.Fa.Platnosc.TerminPlatnosci.OrderBy(x => x.Termin).FirstOrDefault().Termin;
 
                 }
 
@@ -673,7 +661,7 @@ namespace Ksef.Logic.KsefFa.V2
 
 
 
-            throw new System.Exception(string.Format("Brak stawki VAT {0}", s));
+            throw new Exception(string.Format("Brak stawki VAT {0}", s));
 
         }
 
