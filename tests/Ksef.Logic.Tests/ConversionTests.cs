@@ -12,7 +12,7 @@ using V2 = Ksef.Logic.KsefFa.V2;
 namespace Ksef.Logic.Tests
 {
     /// <summary>
-    /// Jobs 5 to 8 and the conversion rules, on the stand-in server's sample invoices.
+    /// Parsing, conversion and keeping of the invoice XML, on the stand-in server's sample invoices.
     /// </summary>
     public class ConversionTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 namespace Ksef.Logic.Tests
 {
     /// <summary>
-    /// Jobs 1 to 4 of both generations, against the KSeF stand-in.
+    /// Session, header list, single download and bulk query of both generations, against the KSeF stand-in.
     /// </summary>
     [Collection("KsefServer")]
     public class ServerTests

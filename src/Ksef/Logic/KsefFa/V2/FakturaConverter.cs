@@ -224,15 +224,15 @@ namespace Ksef.Logic.KsefFa.V2
 
                 // If several payment forms are listed, the last one wins. Any form not matched
                 // below is treated as a transfer.
-                foreach (var it in invoice.Fa.Platnosc.Items1)
+                foreach (var platnosc in invoice.Fa.Platnosc.Items1)
 
                 {
 
-                    if (it.GetType() == typeof(TFormaPlatnosci))
+                    if (platnosc.GetType() == typeof(TFormaPlatnosci))
 
                     {
 
-                        switch (it)
+                        switch (platnosc)
 
                         {
 
